@@ -1,0 +1,74 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace NetLoc
+{
+    public partial class FormViewCurrent : Form
+    {
+        Location loc = new Location();
+      
+        //Costruttore
+
+        public FormViewCurrent()
+        {
+            InitializeComponent();
+        }
+
+        internal void setLocation(int index)
+        {
+            labelConnetionName.Text = (NetWMINetwork.NetConnetions[index].ToString());
+            loc = NetWMINetwork.getCurrentIp(NetWMINetwork.schedeDiRete[index].ToString());
+            // The first 11 characters of the adapter string are dropped. A string shorter than 11
+            // characters throws.
+            labelNetDetailsSetNetworkname.Text = NetWMINetwork.schedeDiRete[index].ToString().Substring(11);
+            labelCurrentSetIp.Text = loc.Ip;
+            labelCurrentSetSubnet.Text = loc.Subnet;
+            labelCurrentSetGateway.Text = loc.Gateway;
+            labelCurrentSetDns1.Text = loc.Dns1;
+            labelCurrentSetDns2.Text = loc.Dns2;
+            labelCurrentSetMacAddress.Text = loc.MacAddress;
+            if(loc.Dhcp)
+            {
+                // LanguageUsed 1 shows Italian text and 0 shows English. Any other value leaves
+                // the label as the designer set it.
+                if (NetOptionsXml.LanguageUsed == 1)
+                {
+                    labelNetDetailsSetDHCP.Text = "DHCP: Attivato";
+                }
+                if (NetOptionsXml.LanguageUsed == 0)
+                {
+                    labelNetDetailsSetDHCP.Text = "DHCP: Enabled";
+                }
+            }
+            else
+            {
+                if (NetOptionsXml.LanguageUsed == 1)
+                {
+                    labelNetDetailsSetDHCP.Text = "DHCP: Disattivato";
+                }
+                if (NetOptionsXml.LanguageUsed == 0)
+                {
+                    labelNetDetailsSetDHCP.Text = "DHCP: Disable";
+                }
+            }
+            // The width is the label's left margin counted on both sides plus both label widths,
+            // so the window fits the adapter name. The button and group box are then centred: for
+            // a width of 400 and a button 80 wide, x = 200 - 40 = 160.
+            int width = 2 * labelscheda.Location.X + labelscheda.Size.Width + labelNetDetailsSetNetworkname.Size.Width;
+            Size MySize = new Size(width, Size.Height);
+            Point buttonNewLocation = new Point(width / 2 - buttonOk.Size.Width / 2, buttonOk.Location.Y);
+            Point groupBoxNewLocation = new Point(width / 2 - groupBox1.Size.Width / 2, groupBox1.Location.Y);
+            buttonOk.Location = buttonNewLocation;
+            groupBox1.Location = groupBoxNewLocation;
+            Size = MySize;
+        }
+
+        private void buttonOk_Click(object sender, EventArgs e)
+        {
+            // Disposing the form closes it.
+            this.Dispose();
+        }
+
+    }
+}

@@ -1,0 +1,330 @@
+using System;
+using System.Management;
+using System.Collections;
+using Microsoft.Win32;
+using System.Windows.Forms;
+
+namespace NetLoc
+{
+    /// <summary>
+    /// Static WMI helpers. schedeDiRete, PnPIstances and NetConnetions are filled in parallel by
+    /// refreshNetworkAdapter, and the same index is expected to refer to the same adapter.
+    /// </summary>
+    class NetWMINetwork
+    {
+        /// <summary>
+        /// Tutte le schede di rete
+        /// </summary>
+        public static ArrayList schedeDiRete = new ArrayList();
+        public static ArrayList NetConnetions = new ArrayList();
+        public static ArrayList PnPIstances = new ArrayList();
+        private static uint setDHCP(string nicName)
+        {
+            string query = "SELECT * FROM Win32_NetworkAdapterConfiguration WHERE IPEnabled = 'TRUE'";
+            ManagementObjectSearcher Searcher = new ManagementObjectSearcher(query);
+            ManagementObjectCollection nics = Searcher.Get();
+            uint queryResult = 0;
+            uint dnsResult = 0;
+            foreach (ManagementObject nic in nics)
+            {
+
+                // Every enabled adapter whose Caption matches is changed, and the results from the
+                // last match are kept. With no match the method returns 0.
+                if (nic["Caption"].Equals(nicName))
+                {
+                    ManagementBaseObject newDNS = nic.GetMethodParameters("SetDNSServerSearchOrder");
+                    // A null search order clears the static DNS servers, so DNS also comes from
+                    // DHCP.
+                    newDNS["DNSServerSearchOrder"] = null;
+
+                    ManagementBaseObject setDHCP = nic.InvokeMethod("EnableDHCP", null, null);
+                    ManagementBaseObject setDNS = nic.InvokeMethod("SetDNSServerSearchOrder", newDNS, null);
+                    queryResult = (uint)setDHCP.Properties["ReturnValue"].Value;
+                    dnsResult = (uint)setDNS.Properties["ReturnValue"].Value;
+                }
+            }
+            // The EnableDHCP error takes priority. The DNS result is returned only when EnableDHCP
+            // reports 0.
+            if (queryResult == 0)
+            {
+                return dnsResult;
+            }
+            else
+            {
+                return queryResult;
+            }
+        }
+        /// <summary>
+        /// Trova tutte le schede di rete connesse e ritorna il nome al sistema
+        /// </summary>
+        public static void listNetwork()
+        {
+            string query = "SELECT * FROM Win32_NetworkAdapterConfiguration WHERE IPEnabled = 'TRUE'";
+            ManagementObjectSearcher Searcher = new ManagementObjectSearcher(query);
+            ManagementObjectCollection nics = Searcher.Get();
+            string caption;
+            
+
+            foreach (ManagementObject nic in nics)
+            {
+                try
+                {
+                    caption = (string)nic["Caption"];
+                    schedeDiRete.Add(caption);
+                    // If this throws, the adapter is added by Description without a PnP entry, and
+                    // the lists stop lining up by index.
+                    fillPnpIstance(caption);
+                }
+                catch (Exception)
+                {
+                    schedeDiRete.Add(nic["Description"]);
+                    
+                }
+            }
+            nics.Dispose();
+            Searcher.Dispose();
+        }
+        /// <summary>
+        /// render di una location, utilizzata gli altrii metodi per variare le impostazioni della scheda DI RETE
+        /// </summary>
+        /// <param name="loc">parametro di input</param>
+        public static uint applyLocation(Location loc)
+        {
+            if (loc.Dhcp == true)
+            {
+                return setDHCP(loc.NetworkName);
+            }
+            else
+            {
+                if (loc.Dns2 == null)
+                {
+                    return setIP(loc.NetworkName, loc.Ip, loc.Subnet, loc.Gateway, loc.Dns1);
+                }
+                else
+                {
+                    return setIP(loc.NetworkName, loc.Ip, loc.Subnet, loc.Gateway, loc.Dns1 + "," + loc.Dns2);
+                }
+            }
+        }
+        /// <summary>
+        /// Imposta i indirizzi di rete attraverso la libreria WMI
+        /// </summary>
+        /// <param name="nicName"></param>
+        /// <param name="IpAddresses"></param>
+        /// <param name="SubnetMask"></param>
+        /// <param name="Gateway"></param>
+        /// <param name="DnsSearchOrder"></param>
+        /// <returns></returns>
+        private static uint setIP(string nicName, string IpAddresses, string SubnetMask, string Gateway, string DnsSearchOrder)
+        {
+            ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
+            ManagementObjectCollection moc = mc.GetInstances();
+            foreach (ManagementObject mo in moc)
+            {
+                // Unlike setDHCP, this searches all adapter configurations, not only IP-enabled
+                // ones, and it stops at the first Caption match.
+                if (mo["Caption"].Equals(nicName))
+                {
+                    ManagementBaseObject newIP = mo.GetMethodParameters("EnableStatic");
+                    ManagementBaseObject newGate = mo.GetMethodParameters("SetGateways");
+                    ManagementBaseObject newDNS = mo.GetMethodParameters("SetDNSServerSearchOrder");
+
+                    newGate["DefaultIPGateway"] = new string[] { Gateway };
+                    // Each gateway needs a matching metric entry. One gateway is paired with
+                    // metric 1.
+                    newGate["GatewayCostMetric"] = new int[] { 1 };
+                    newIP["IPAddress"] = IpAddresses.Split(',');
+                    newIP["SubnetMask"] = new string[] { SubnetMask };
+                    if (DnsSearchOrder != null)
+                    {
+                        newDNS["DNSServerSearchOrder"] = DnsSearchOrder.Split(',');
+                    }
+
+                    ManagementBaseObject setIP;
+                    setIP = mo.InvokeMethod("EnableStatic", newIP, null);
+                    // Only the EnableStatic result is returned. Failures from SetGateways and
+                    // SetDNSServerSearchOrder are not reported.
+                    if (Gateway != null)
+                    {
+                        mo.InvokeMethod("SetGateways", newGate, null);
+                    }
+                    if (DnsSearchOrder != null)
+                    {
+                        mo.InvokeMethod("SetDNSServerSearchOrder", newDNS, null);
+                    }
+                    return (uint)setIP.Properties["ReturnValue"].Value;
+                }
+            }
+            // 101 is returned when no adapter has a Caption equal to nicName.
+            return 101;
+        }
+        /// <summary>
+        /// colsulta le impostazioni di dalla scheda di rete specificata
+        /// </summary>
+        /// <param name="nicName"></param>
+        /// <returns></returns>
+        public static Location getCurrentIp(string nicName)
+        {
+            string[] newIp = null;
+            string[] subnetMask = null;
+            string[] gate = null;
+            string[] dns = null;
+            Location pippo = new Location();
+            ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
+            ManagementObjectCollection moc = mc.GetInstances();
+            foreach (ManagementObject mo in moc)
+            {
+                // Only the first enabled adapter with a matching Caption is read. If none matches,
+                // every address field ends up null and Dhcp keeps its default.
+                if ((bool)mo["IPEnabled"] == true && mo["Caption"].Equals(nicName))
+                {
+                    pippo.Dhcp = (bool)mo["DHCPEnabled"];
+                    newIp = (String[])mo["IPAddress"];
+                    subnetMask = (string[])mo["IPSubnet"];
+                    gate = (string[])mo["DefaultIPGateway"];
+                    dns = (string[])mo["DNSServerSearchOrder"];
+                    pippo.MacAddress = (string)mo["MACAddress"];
+                    break;
+                }
+
+            }
+            try
+            {
+                // WMI returns null arrays for unset fields. A null array leaves the field null
+                // through the catch, while an empty array would throw IndexOutOfRangeException,
+                // which is not caught here.
+                pippo.Ip = newIp[0];
+            }
+            catch (NullReferenceException)
+            {
+                pippo.Ip = null;
+            }
+            try
+            {
+                pippo.Subnet = subnetMask[0];
+            }
+            catch (NullReferenceException)
+            {
+                pippo.Subnet = null;
+            }
+            try
+            {
+                pippo.Gateway = gate[0];
+            }
+            catch (NullReferenceException)
+            {
+                pippo.Gateway = null;
+            }
+            try
+            {
+                pippo.Dns1 = dns[0];
+            }
+            catch (NullReferenceException)
+            {
+                pippo.Dns1 = null;
+            }
+            try
+            {
+                // With only one DNS server configured, index 1 is out of range, so Dns2 becomes
+                // null.
+                pippo.Dns2 = dns[1];
+            }
+            catch (NullReferenceException)
+            {
+                pippo.Dns2 = null;
+            }
+            catch (IndexOutOfRangeException)
+            {
+                pippo.Dns2 = null;
+            }
+
+            return pippo;
+        }
+        /// <summary>
+        /// Helper che riempie la lista delle istanze pnp tramite le schede di rete presenti su pc
+        /// </summary>
+        /// <param name="nicName"></param>
+        private static void fillPnpIstance(string nicName)
+        {
+            ManagementClass mc = new ManagementClass("Win32_NetworkAdapter");
+            ManagementObjectCollection moc = mc.GetInstances();
+            foreach (ManagementObject mo in moc)
+            {
+                // Every adapter with the same Caption adds an entry, so duplicate captions shift
+                // the indexes that fillConnetionName relies on.
+                if (mo["Caption"].Equals(nicName))
+                {
+                    PnPIstances.Add((string)mo["PNPDeviceID"]);
+                }
+            }
+            moc.Dispose();
+            mc.Dispose();
+        }
+        /// <summary>
+        /// Utilizzando le Pnp instance trovate con fillPnpIstance cerca il nome della connessione
+        /// </summary>
+        public static void fillConnetionName()
+        {
+            ArrayList testo = new ArrayList();
+            // Each subkey under this network class GUID has a Connection subkey. That subkey holds
+            // the PnP instance ID and the user-visible connection name.
+            string u = @"SYSTEM\ControlSet001\Control\Network\{4D36E972-E325-11CE-BFC1-08002BE10318}";
+            try
+            {
+                RegistryKey local = Registry.LocalMachine;
+
+                local = local.OpenSubKey(u, false);
+                string[] s = local.GetSubKeyNames();
+
+
+                for (int j = 0; j < schedeDiRete.Count; j++)
+                {
+                    for (int i = 0; i < local.SubKeyCount; i++)
+                    {
+                        RegistryKey cicla = local.OpenSubKey(s[i]);
+                        RegistryKey temp = cicla.OpenSubKey("Connection");
+                        try
+                        {
+                            // Subkeys without a Connection subkey leave temp null, and the
+                            // resulting NullReferenceException is swallowed. The == here compares
+                            // string contents.
+                            if ((string)temp.GetValue("PnpInstanceID") == PnPIstances[j].ToString())
+                            {
+                                // Names are added in the order matches are found, with no
+                                // placeholder for an adapter that has no match, so NetConnetions
+                                // can end up shorter than schedeDiRete.
+                                NetConnetions.Add((string)temp.GetValue("Name"));
+
+                            }
+                        }
+                        catch (NullReferenceException)
+                        {
+
+                        }
+                    }
+                }
+            }
+            catch (System.Security.SecurityException e)
+            {
+                if (NetOptionsXml.LanguageUsed == 1)
+                {
+                    MessageBox.Show("Non si hanno diritti sufficienti per eseguire Netloc.\n" + e.Message);
+                }
+                if (NetOptionsXml.LanguageUsed == 0)
+                {
+                    MessageBox.Show("You need Administrator Right to run  Netloc.\n" + e.Message);
+                }
+            }
+        }
+        public static void refreshNetworkAdapter()
+        {
+            // All three lists are cleared together so that their indexes stay aligned when they
+            // are refilled.
+            schedeDiRete.Clear();
+            NetConnetions.Clear();
+            PnPIstances.Clear();
+            listNetwork();
+            fillConnetionName();
+        }
+    }
+}
