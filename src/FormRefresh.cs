@@ -36,8 +36,9 @@ namespace NetLoc
         {
             #region Animated gif start
             // Starting an asynchronous load is what raises LoadCompleted, and that event closes
-            // the dialog. The image shown is set in the designer.
-            pictureBox1.LoadAsync(@"\");
+            // the dialog. The image shown is set in the designer. Loading "file:///" fails and
+            // raises LoadCompleted on Windows and on Mono alike.
+            pictureBox1.LoadAsync("file:///");
             #endregion
         }
         private void FormRefresh_Enter(object sender, EventArgs e)

@@ -312,8 +312,9 @@ namespace NetLoc
 
         private void FormTray_Load(object sender, EventArgs e)
         {
-            //l asincrinicita delll immagine permette di non fermare begin invoke
-            this.pictureBox1.LoadAsync("\\");            
+            //l asincrinicita delll immagine permette di non fermare begin invoke; il caricamento di
+            //"file:///" fallisce e solleva LoadCompleted sia su Windows che su Mono
+            this.pictureBox1.LoadAsync("file:///");            
             refreshListNetwork.Start();
         }
 

@@ -17,11 +17,21 @@ namespace NetLoc
 
         internal void setLocation(int index)
         {
-            labelConnetionName.Text = (NetWMINetwork.NetConnetions[index].ToString());
             loc = NetWMINetwork.getCurrentIp(NetWMINetwork.schedeDiRete[index].ToString());
             // The first 11 characters of the adapter string are dropped. A string shorter than 11
             // characters throws.
-            labelNetDetailsSetNetworkname.Text = NetWMINetwork.schedeDiRete[index].ToString().Substring(11);
+            showLocation(NetWMINetwork.NetConnetions[index].ToString(), NetWMINetwork.schedeDiRete[index].ToString().Substring(11), loc);
+        }
+
+        /// <summary>
+        /// Mostra i valori di loc sotto i due nomi e adatta la finestra al nome della scheda.
+        /// Usato anche da FormNetDetails per una location salvata, che non ha MAC address.
+        /// </summary>
+        internal void showLocation(string name, string adapter, Location loc)
+        {
+            labelConnetionName.Text = name;
+            labelNetDetailsSetNetworkname.Text = adapter;
+            labelCurrentMacAddress.Visible = loc.MacAddress != null;
             labelCurrentSetIp.Text = loc.Ip;
             labelCurrentSetSubnet.Text = loc.Subnet;
             labelCurrentSetGateway.Text = loc.Gateway;

@@ -134,9 +134,10 @@ namespace NetLoc
             XmlNode noOptions = doc.SelectSingleNode("Options");
             XmlNode noRun = noOptions.SelectSingleNode("Startup");
             RegistryKey myKey = Registry.CurrentUser;
-            // The key is opened read-only, and the check looks for the value name "Netloc".
+            // The key is opened read-only, and the check looks for the value name "NetLoc" that
+            // RunOnStartupEnable writes.
             string mySubKey = @"Software\Microsoft\Windows\CurrentVersion\Run"; myKey = myKey.OpenSubKey(mySubKey, false);
-            if (myKey.GetValue("Netloc") == null)
+            if (myKey.GetValue("NetLoc") == null)
             {
                 RunOnStartUp = false;
             }
