@@ -871,10 +871,10 @@ namespace NetLoc
                     {
                         nuovosalvataggio.modifyLocation(loc, loc.Name);
                     }
-                    // Set before Dispose so the main form can tell that a manual location was
+                    // Set before Close so the main form can tell that a manual location was
                     // saved.
                     FormInterfaccia.isSavedManual = true;  //setta che la locazione manuale e' stata salvata
-                    this.Dispose(); // e torna alla form principale
+                    this.Close(); // e torna alla form principale
                 }
                 else
                 {

@@ -864,9 +864,9 @@ namespace NetLoc
 
         private void buttonAddManualCancel_Click(object sender, EventArgs e)
         {
-            // Dispose closes the dialog. This handler writes nothing back to loc, so values typed
+            // Close ends the dialog. This handler writes nothing back to loc, so values typed
             // since opening are dropped.
-            this.Dispose();
+            this.Close();
         }
 
         private void textBoxDns21_KeyDown(object sender, KeyEventArgs e)

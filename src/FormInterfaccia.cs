@@ -95,7 +95,7 @@ namespace NetLoc {
         /// Chiude la finestra
         /// </summary>
         private void buttonInterfaceCancel_Click(object sender, EventArgs e) {
-            base.Dispose();
+            base.Close();
         }
         /// <summary>
         /// event handler buttonInterfaceOk_Click
@@ -153,13 +153,13 @@ namespace NetLoc {
                     //Se ha cliccato ok per salvare la distruggo
                     if (isSavedManual)
                         if (Form1.isVisible) {
-                            // After saving, this dialog is disposed. If the main window is not
+                            // After saving, this dialog is closed. If the main window is not
                             // visible, a new one is opened first so the user returns to the list.
-                            base.Dispose();
+                            base.Close();
                         } else {
                             Form1 form1 = new Form1();
                             form1.Show();
-                            base.Dispose();
+                            base.Close();
                         }
                 }
             }
@@ -180,11 +180,11 @@ namespace NetLoc {
                     // Clearing the flag keeps a later Ok from treating the next save as an edit.
                     editFlag = false;
                     if (Form1.isVisible) {
-                        base.Dispose();
+                        base.Close();
                     } else {
                         Form1 form1 = new Form1();
                         form1.Show();
-                        base.Dispose();
+                        base.Close();
                     }
                 }
             }
@@ -221,11 +221,11 @@ namespace NetLoc {
                     editFlag = false;
 
                     if (Form1.isVisible) {
-                        base.Dispose();
+                        base.Close();
                     } else {
                         Form1 form1 = new Form1();
                         form1.Show();
-                        base.Dispose();
+                        base.Close();
                     }
                 }
             

@@ -49,7 +49,7 @@ namespace NetLoc
             // Join returns only after refreshNetworkAdapter has finished, so the dialog closes
             // when the refresh ends, not when the image load ends.
             refreshNetwork.Join();
-            this.Dispose();
+            this.Close();
         }
         #endregion
     }

@@ -23,7 +23,7 @@ namespace NetLoc
 
         private void buttonRinominaCancel_Click(object sender, EventArgs e)
         {
-            base.Dispose();
+            base.Close();
         }
 
         internal void Rename(string newName)
@@ -39,7 +39,7 @@ namespace NetLoc
         private void buttonRinominaOK_Click(object sender, EventArgs e)
         {
             this.Rename(this.textBoxRinominaName.Text);
-            base.Dispose();
+            base.Close();
         }
 
         private void FormRinomina_Load(object sender, EventArgs e)

@@ -76,8 +76,8 @@ namespace NetLoc
 
         private void buttonOk_Click(object sender, EventArgs e)
         {
-            // Disposing the form closes it.
-            this.Dispose();
+            // Close, not Dispose, so that Mono also enables the window that opened this dialog.
+            this.Close();
         }
 
     }

@@ -16,7 +16,7 @@ namespace NetLoc
     class NetOptionsXml
     {
         
-        private static string defaultPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Netloc";
+        private static string defaultPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\NetLoc";
         private static string origine = defaultPath + @"\Options.xml";
         private static XmlDocument doc = new XmlDocument { XmlResolver = null };
         public enum Language { English, Italian }

@@ -27,7 +27,7 @@ namespace System.Management
             {
                 if (doc == null)
                 {
-                    string shipped = Path.Combine(Path.GetDirectoryName(typeof(StandInStore).Assembly.Location), "adapters.xml");
+                    string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "adapters.xml");
                     doc = XDocument.Load(File.Exists(StatePath) ? StatePath : shipped);
                 }
                 return doc;
