@@ -222,6 +222,8 @@ namespace NetLoc
 
         private void esciToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            //l icona va tolta prima: Mono altrimenti la toglie di nuovo nel finalizer, a display chiuso
+            notifyIcon1.Visible = false;
             components.Dispose();
             base.Dispose(true);
         }

@@ -1,0 +1,48 @@
+using System.ComponentModel;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace NetLoc.Tests
+{
+    public class StartTests : NetLocTest
+    {
+        [Fact]
+        public void StartShowsTheTrayIconWithTheConnectionsAndExitDisposesIt()
+        {
+            NetWMINetwork.NetConnetions.Clear();
+            FormTray tray = new FormTray();
+            tray.Show();
+            NotifyIcon icon = (NotifyIcon)Field(tray, "notifyIcon1");
+            for (int i = 0; i < 100 && !icon.Visible; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            Assert.True(icon.Visible);
+            Assert.False(tray.Visible);
+
+            Raise(tray, "contextMenuStrip1_Opening", null, new CancelEventArgs());
+            ToolStripMenuItem current = (ToolStripMenuItem)Field(tray, "toolStripMenuItemCurrentLocation");
+            Assert.Equal(new[] { "Local Area Connection", "Wireless Network Connection" },
+                current.DropDownItems.Cast<ToolStripItem>().Select(item => item.Text));
+            ToolStripMenuItem locations = (ToolStripMenuItem)Field(tray, "toolStripMenuItemChangeLocation");
+            Assert.Equal("Lista location vuota", locations.DropDownItems.Cast<ToolStripItem>().Single().Text);
+
+            Raise(tray, "esciToolStripMenuItem1_Click", null, null);
+            Assert.True(tray.IsDisposed);
+        }
+
+        [Fact]
+        public void RefreshListsOnlyIpEnabledAdaptersWithTheirConnectionNames()
+        {
+            NetWMINetwork.NetConnetions.Clear();
+            new FormRefresh().ShowDialog();
+
+            Assert.Equal(new object[] { "[00000001] Intel(R) PRO/1000 MT Network Connection", "[00000002] Realtek RTL8139 Family PCI Fast Ethernet NIC" },
+                NetWMINetwork.schedeDiRete.ToArray());
+            Assert.Equal(new object[] { "Local Area Connection", "Wireless Network Connection" }, NetWMINetwork.NetConnetions.ToArray());
+        }
+    }
+}
