@@ -65,9 +65,9 @@ namespace NetLoc.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        protected static ToolStripItem MenuItem(Control form, string menuStrip, string name)
+        protected static ToolStripItem MenuItem(Control form, string name)
         {
-            return Find<ToolStrip>(form, menuStrip).Items.Find(name, true)[0];
+            return (ToolStripItem)Field(form, name);
         }
 
         protected static object Field(object target, string name)
@@ -110,8 +110,14 @@ namespace NetLoc.Tests
                 }
             };
             timer.Start();
-            action();
-            timer.Stop();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
             Assert.NotNull(seen);
             return seen;
         }
