@@ -72,7 +72,7 @@ namespace NetLoc
         private void esciToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormTray.form1Loaded = false;
-            base.Dispose();
+            base.Close();
         }
 
         private void cancellaToolStripMenuItem_Click(object sender, EventArgs e)
@@ -103,7 +103,7 @@ namespace NetLoc
             }
             if (e.KeyCode == Keys.Escape)
             {
-                base.Dispose();
+                base.Close();
             }
             if (e.KeyCode == Keys.F2)
             {
@@ -180,7 +180,7 @@ namespace NetLoc
         {
             if (e.KeyCode == Keys.Escape)
             {
-                base.Dispose();
+                base.Close();
             }
         }
 

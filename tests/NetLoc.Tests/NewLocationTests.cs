@@ -14,6 +14,15 @@ namespace NetLoc.Tests
             return form;
         }
 
+        private static FormInterfaccia Edit(string name, bool dhcp)
+        {
+            SaveLocation(name, Adapter(1), dhcp);
+            FormInterfaccia form = new FormInterfaccia();
+            form.Show();
+            form.EditInterfaccia(name);
+            return form;
+        }
+
         private static void FillManual(Form manual, params string[] octets)
         {
             string[] boxes = { "IP", "Subnet", "Gateway", "Dns1" };
@@ -90,10 +99,7 @@ namespace NetLoc.Tests
         [Fact]
         public void EditManualOpensFormAddManualFilledAndReplacesTheSameEntry()
         {
-            SaveLocation("Lab", Adapter(1), true);
-            FormInterfaccia form = new FormInterfaccia();
-            form.Show();
-            form.EditInterfaccia("Lab");
+            FormInterfaccia form = Edit("Lab", true);
             Assert.False(Find<TextBox>(form, "textBoxNameLocation").Enabled);
             Assert.Equal(1, Find<ComboBox>(form, "comboBoxInterface").SelectedIndex);
 
@@ -116,10 +122,7 @@ namespace NetLoc.Tests
         [Fact]
         public void EditToDhcpKeepsTheNameAndReplacesTheEntry()
         {
-            SaveLocation("Lab", Adapter(1), false);
-            FormInterfaccia form = new FormInterfaccia();
-            form.Show();
-            form.EditInterfaccia("Lab");
+            FormInterfaccia form = Edit("Lab", false);
             Assert.Equal("Modify Location", form.Text);
             Find<RadioButton>(form, "radioButtonDHCP").Checked = true;
             Find<Button>(form, "buttonInterfaceOk").PerformClick();
