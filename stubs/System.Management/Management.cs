@@ -3,7 +3,7 @@
 // query. It holds only the members NetLoc calls and serves Win32_NetworkAdapterConfiguration and
 // Win32_NetworkAdapter from adapters.xml beside this assembly. What its methods change is kept in
 // a copy under the user's application data folder (WmiStandIn/adapters.xml), never in the
-// machine's real network settings.
+// machine's real network settings. Each query reads that state again, as WMI does.
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
@@ -19,25 +19,16 @@ namespace System.Management
         internal static readonly string StatePath = Path.Combine(
             Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "WmiStandIn", "adapters.xml");
 
-        private static XDocument doc;
-
-        internal static XDocument Document
+        internal static XDocument Load()
         {
-            get
-            {
-                if (doc == null)
-                {
-                    string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "adapters.xml");
-                    doc = XDocument.Load(File.Exists(StatePath) ? StatePath : shipped);
-                }
-                return doc;
-            }
+            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "adapters.xml");
+            return XDocument.Load(File.Exists(StatePath) ? StatePath : shipped);
         }
 
-        internal static void Save()
+        internal static void Save(XDocument document)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(StatePath));
-            Document.Save(StatePath);
+            document.Save(StatePath);
         }
 
         /// <summary>Runs a WQL query of the form SELECT * FROM Class [WHERE Property = 'value'].</summary>
@@ -46,7 +37,7 @@ namespace System.Management
             Match m = Regex.Match(wql, @"FROM\s+(\w+)(?:\s+WHERE\s+(\w+)\s*=\s*'([^']*)')?", RegexOptions.IgnoreCase);
             string className = m.Groups[1].Value;
             var found = new List<ManagementObject>();
-            foreach (XElement adapter in Document.Root.Elements("Adapter"))
+            foreach (XElement adapter in Load().Root.Elements("Adapter"))
             {
                 var mo = new ManagementObject(className, adapter);
                 if (!m.Groups[2].Success || string.Equals(Convert.ToString(mo[m.Groups[2].Value]), m.Groups[3].Value, StringComparison.OrdinalIgnoreCase))
@@ -152,7 +143,7 @@ namespace System.Management
             uint result = Invoke(methodName, inParameters ?? new ManagementBaseObject());
             if (result == 0)
             {
-                StandInStore.Save();
+                StandInStore.Save(adapter.Document);
             }
             var outParameters = new ManagementBaseObject();
             outParameters["ReturnValue"] = result;

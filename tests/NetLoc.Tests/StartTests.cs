@@ -1,7 +1,10 @@
+using System;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace NetLoc.Tests
@@ -43,6 +46,30 @@ namespace NetLoc.Tests
             Assert.Equal(new object[] { "[00000001] Intel(R) PRO/1000 MT Network Connection", "[00000002] Realtek RTL8139 Family PCI Fast Ethernet NIC" },
                 NetWMINetwork.schedeDiRete.ToArray());
             Assert.Equal(new object[] { "Local Area Connection", "Wireless Network Connection" }, NetWMINetwork.NetConnetions.ToArray());
+
+            // The WAN adapter becomes IP-enabled while the program runs; a refresh lists it.
+            string state = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "WmiStandIn", "adapters.xml");
+            string before = File.Exists(state) ? File.ReadAllText(state) : null;
+            XDocument adapters = XDocument.Load(before != null ? state : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "adapters.xml"));
+            adapters.Root.Elements("Adapter").Last().SetAttributeValue("IPEnabled", "true");
+            Directory.CreateDirectory(Path.GetDirectoryName(state));
+            adapters.Save(state);
+            try
+            {
+                NetWMINetwork.refreshNetworkAdapter();
+                Assert.Equal(new object[] { "Local Area Connection", "Wireless Network Connection", "WAN Connection" }, NetWMINetwork.NetConnetions.ToArray());
+            }
+            finally
+            {
+                if (before == null)
+                {
+                    File.Delete(state);
+                }
+                else
+                {
+                    File.WriteAllText(state, before);
+                }
+            }
         }
     }
 }
