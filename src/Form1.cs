@@ -109,7 +109,7 @@ namespace NetLoc
             {
                 this.rinominaToolStripMenuItem_Click(sender, e);
             }
-            e.Handled = true;
+            e.Handled = e.KeyCode == Keys.Delete || e.KeyCode == Keys.F5 || e.KeyCode == Keys.Escape || e.KeyCode == Keys.F2;
         }
 
         private void buttonVieWForm1_Click(object sender, EventArgs e)
@@ -132,6 +132,7 @@ namespace NetLoc
                 {
                     MessageBox.Show("Location not found");
                 }
+                return;
             }
             f.loadDetails(loc);
             f.Show();
@@ -337,7 +338,7 @@ namespace NetLoc
                 {
                     MessageBox.Show("NetLoc on windows startup disable");
                 }
-                caricaAllavvioDiWindowsToolStripMenuItem.Image = NetLoc.Properties.Resources.windowsless2;
+                caricaAllavvioDiWindowsToolStripMenuItem.Image = NetLoc.Properties.Resources.windowsmore2;
                 NetOptionsXml.RunOnStartUp = false;
             }
             else
@@ -351,7 +352,7 @@ namespace NetLoc
                 {
                     MessageBox.Show("NetLoc run on windows startup now");
                 }
-                caricaAllavvioDiWindowsToolStripMenuItem.Image = NetLoc.Properties.Resources.windowsmore2;
+                caricaAllavvioDiWindowsToolStripMenuItem.Image = NetLoc.Properties.Resources.windowsless2;
                 NetOptionsXml.RunOnStartUp = true;
             }
         }

@@ -14,8 +14,9 @@ namespace NetLoc
         /// </summary>
         private void textBoxSubnet1_Validated(object sender, EventArgs e)
         {
-            // The value starts at 0, so a failed parse, such as an empty box, counts as in range
-            // here. Empty octets are reported by checkBoolEmpity when OK is pressed.
+            // The value starts at 0, so an empty box counts as in range here; empty octets are
+            // reported by checkBoolEmpity when OK is pressed. Other text that is not a number
+            // counts as out of range.
             int subnet1 = 0;
 
             try
@@ -25,6 +26,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxSubnet1.TextLength > 0)
+                    subnet1 = -1;
             }
 
             // One octet must be between 0 and 255.
@@ -70,6 +73,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxSubnet2.TextLength > 0)
+                    subnet2 = -1;
             }
 
             if (subnet2 < 0 || subnet2 > 255)
@@ -110,6 +115,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxSubnet3.TextLength > 0)
+                    subnet3 = -1;
             }
 
             if (subnet3 < 0 || subnet3 > 255)
@@ -149,6 +156,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxSubnet4.TextLength > 0)
+                    subnet4 = -1;
             }
 
             if (subnet4 < 0 || subnet4 > 255)
@@ -192,6 +201,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxGateway1.TextLength > 0)
+                    gateway1 = -1;
             }
 
             if (gateway1 < 0 || gateway1 > 255)
@@ -233,6 +244,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxGateway2.TextLength > 0)
+                    gateway2 = -1;
             }
 
             if (gateway2 < 0 || gateway2 > 255)
@@ -272,6 +285,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxGateway3.TextLength > 0)
+                    gateway3 = -1;
             }
 
             if (gateway3 < 0 || gateway3 > 255)
@@ -311,6 +326,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxGateway4.TextLength > 0)
+                    gateway4 = -1;
             }
 
             if (gateway4 < 0 || gateway4 > 255)
@@ -354,6 +371,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxDns11.TextLength > 0)
+                    dns1 = -1;
             }
 
             if (dns1 < 0 || dns1 > 255)
@@ -394,6 +413,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxDns12.TextLength > 0)
+                    dns1 = -1;
             }
 
             if (dns1 < 0 || dns1 > 255)
@@ -433,6 +454,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxDns13.TextLength > 0)
+                    dns1 = -1;
             }
 
             if (dns1 < 0 || dns1 > 255)
@@ -472,6 +495,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxDns14.TextLength > 0)
+                    dns1 = -1;
             }
 
             if (dns1 < 0 || dns1 > 255)
@@ -514,6 +539,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxDns21.TextLength > 0)
+                    dns2 = -1;
             }
 
             if (dns2 < 0 || dns2 > 255)
@@ -554,6 +581,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxDns22.TextLength > 0)
+                    dns2 = -1;
             }
 
             if (dns2 < 0 || dns2 > 255)
@@ -593,6 +622,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxDns23.TextLength > 0)
+                    dns2 = -1;
             }
 
             if (dns2 < 0 || dns2 > 255)
@@ -632,6 +663,8 @@ namespace NetLoc
             catch (Exception exc)
             {
                 Console.WriteLine(exc.Message);
+                if (textBoxDns24.TextLength > 0)
+                    dns2 = -1;
             }
 
             if (dns2 < 0 || dns2 > 255)

@@ -644,6 +644,7 @@ namespace NetLoc
         {
             if (textBoxGateway4.TextLength == 3)
             {
+                textBoxDns11.Focus();
 
                 // errores
                 if (errorGateway1 == true)
@@ -669,8 +670,6 @@ namespace NetLoc
                     textBoxGateway4.Focus();
                     textBoxGateway4.SelectAll();
                 }
-
-                textBoxDns11.Focus();
             }
         }
 
@@ -683,7 +682,7 @@ namespace NetLoc
             {
                 textBoxDns12.Focus();
             }
-            else if (e.KeyCode == Keys.OemPeriod && textBoxSubnet1.Text.Length != 0)
+            else if (e.KeyCode == Keys.OemPeriod && textBoxDns11.Text.Length != 0)
             {
                 textBoxDns12.Focus();
             }
@@ -832,6 +831,7 @@ namespace NetLoc
 
             if(textBoxDns14.TextLength == 3)
                 {
+                textBoxDns21.Focus();
 
                 // errores
                 if (errorDns11 == true)
@@ -857,8 +857,6 @@ namespace NetLoc
                     textBoxDns14.Focus();
                     textBoxDns14.SelectAll();
                 }
-
-                textBoxDns21.Focus();
             }
         }
 
@@ -1038,10 +1036,10 @@ namespace NetLoc
 
         private void textBoxIP1_Validated(object sender, EventArgs e)
         {
-            // valor starts at 0 and keeps that value when parsing fails, so an empty or
-            // non-numeric box passes the range check. The exception is only written to the
-            // console. Text above 32767 also fails Int16.Parse and counts as 0. For example, "256"
-            // flags an error but "" does not.
+            // valor starts at 0 and keeps that value when an empty box fails to parse, so it
+            // passes the range check; checkBoolEmpity reports it when OK is pressed. Other text
+            // that is not a number is out of range. For example, "256" and "1!" flag an error but
+            // "" does not.
             int valor = 0;
 
             try
@@ -1051,6 +1049,8 @@ namespace NetLoc
             catch (Exception error)
             {
                 System.Console.WriteLine(error.Message);
+                if (textBoxIP1.TextLength > 0)
+                    valor = -1;
             }
 
             if (valor < 0 || valor > 255)
@@ -1101,6 +1101,8 @@ namespace NetLoc
             catch (Exception error)
             {
                 System.Console.WriteLine(error.Message);
+                if (textBoxIP2.TextLength > 0)
+                    valor = -1;
             }
 
             if (valor < 0 || valor > 255)
@@ -1140,6 +1142,8 @@ namespace NetLoc
             catch (Exception error)
             {
                 System.Console.WriteLine(error.Message);
+                if (textBoxIP3.TextLength > 0)
+                    valor = -1;
             }
 
             if (valor < 0 || valor > 255)
@@ -1181,6 +1185,8 @@ namespace NetLoc
             catch (Exception error)
             {
                 System.Console.WriteLine(error.Message);
+                if (textBoxIP4.TextLength > 0)
+                    valor = -1;
             }
 
             if (valor < 0 || valor > 255)

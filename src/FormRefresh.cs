@@ -46,9 +46,10 @@ namespace NetLoc
         }
         private void pictureBox1_LoadCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {   //Controllo se il thread refreshNetworkAdapter è finito, in caso contrario lo attendo chiudendo tutto avendo finito l'aggiornamento
-            // Join returns only after refreshNetworkAdapter has finished, so the dialog closes
-            // when the refresh ends, not when the image load ends.
-            refreshNetwork.Join();
+            // The dialog closes when the refresh ends, not when the image load ends. While it
+            // waits, the dialog keeps handling its messages, so it repaints and stays animated.
+            while (!refreshNetwork.Join(50))
+                Application.DoEvents();
             this.Close();
         }
         #endregion

@@ -139,9 +139,17 @@ namespace NetLoc
             try
             {
                 string[] stringa = ipv4.Split(separator);
+                if (stringa.Length != 4)
+                {
+                    return false;
+                }
                 for (int i = 0; i < 4; i++)
                 {
                     num[i] = short.Parse(stringa[i]);
+                    if (num[i] < 0 || num[i] > 255)
+                    {
+                        return false;
+                    }
                 }
             }
             catch (Exception exc)

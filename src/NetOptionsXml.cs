@@ -145,6 +145,7 @@ namespace NetLoc
             {
                 RunOnStartUp = true;
             }
+            myKey.Close();
             
             Console.WriteLine(Directory.GetCurrentDirectory());
         }
@@ -157,10 +158,9 @@ namespace NetLoc
             try
             {
                 myKey = myKey.OpenSubKey(mySubKey, true);
-                // The path is quoted so that a folder with spaces still launches. It uses the
-                // current working directory, so it is correct only when the program was started
-                // from its own folder.
-                myKey.SetValue("NetLoc", "\"" + Directory.GetCurrentDirectory() + "\\netloc.exe\"");
+                // The path is quoted so that a folder with spaces still launches.
+                myKey.SetValue("NetLoc", "\"" + Application.ExecutablePath + "\"");
+                myKey.Close();
             }
             catch (System.Security.SecurityException e) {
                 if (LanguageUsed == 1)
@@ -185,6 +185,7 @@ namespace NetLoc
                 // DeleteValue throws ArgumentException if the value is absent, and only
                 // SecurityException is caught here.
                 myKey.DeleteValue("NetLoc");
+                myKey.Close();
             }
             catch (System.Security.SecurityException e)
             {

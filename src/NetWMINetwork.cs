@@ -268,7 +268,7 @@ namespace NetLoc
             ArrayList testo = new ArrayList();
             // Each subkey under this network class GUID has a Connection subkey. That subkey holds
             // the PnP instance ID and the user-visible connection name.
-            string u = @"SYSTEM\ControlSet001\Control\Network\{4D36E972-E325-11CE-BFC1-08002BE10318}";
+            string u = @"SYSTEM\CurrentControlSet\Control\Network\{4D36E972-E325-11CE-BFC1-08002BE10318}";
             try
             {
                 RegistryKey local = Registry.LocalMachine;
@@ -277,7 +277,8 @@ namespace NetLoc
                 string[] s = local.GetSubKeyNames();
 
 
-                for (int j = 0; j < schedeDiRete.Count; j++)
+                // An adapter whose PnP lookup failed has no entry, so PnPIstances can be shorter.
+                for (int j = 0; j < PnPIstances.Count; j++)
                 {
                     for (int i = 0; i < local.SubKeyCount; i++)
                     {
@@ -296,13 +297,16 @@ namespace NetLoc
                                 NetConnetions.Add((string)temp.GetValue("Name"));
 
                             }
+                            temp.Close();
                         }
                         catch (NullReferenceException)
                         {
 
                         }
+                        cicla.Close();
                     }
                 }
+                local.Close();
             }
             catch (System.Security.SecurityException e)
             {

@@ -11,7 +11,7 @@ namespace WmiSetup
 {
     public static class Program
     {
-        private const string NetworkClass = @"SYSTEM\ControlSet001\Control\Network\{4D36E972-E325-11CE-BFC1-08002BE10318}";
+        private const string NetworkClass = @"SYSTEM\CurrentControlSet\Control\Network\{4D36E972-E325-11CE-BFC1-08002BE10318}";
 
         public static void Main()
         {

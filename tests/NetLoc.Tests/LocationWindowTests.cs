@@ -45,6 +45,7 @@ namespace NetLoc.Tests
             Key(window, Keys.Escape);
             Assert.True(window.IsDisposed);
             Assert.False(FormTray.form1Loaded, "the tray opens the window again");
+            Assert.False(Form1.isVisible);
         }
 
         [Fact]

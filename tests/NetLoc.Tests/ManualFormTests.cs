@@ -103,6 +103,22 @@ namespace NetLoc.Tests
             Box("textBoxIP1").Text = "30";
             Raise(form, "textBoxIP1_Validated", Box("textBoxIP1"), null);
             Assert.Equal("", ip.GetError(Box("textBoxIP4")));
+
+            // Shift+1 is let through as a digit key, so "1!" can be typed.
+            Box("textBoxSubnet2").Text = "1!";
+            Raise(form, "textBoxSubnet2_Validated", Box("textBoxSubnet2"), null);
+            Assert.Equal("Second Subnet field Error", ((ErrorProvider)Field(form, "errorProviderSubnet")).GetError(Box("textBoxSubnet4")));
+            Assert.Equal("Location not saved, form error", Ok());
+            Assert.Empty(new NetLista().ListaLocation);
+        }
+
+        [Fact]
+        public void ALocationKeepsOnlyFourOctetsFrom0To255()
+        {
+            Location loc = new Location { Ip = "10.1.2.256", Subnet = "255.255.255.0.0", Gateway = "10.1.2.1" };
+            Assert.Null(loc.Ip);
+            Assert.Null(loc.Subnet);
+            Assert.Equal("10.1.2.1", loc.Gateway);
         }
 
         [Fact]

@@ -47,6 +47,12 @@ namespace NetLoc.Tests
                 NetWMINetwork.schedeDiRete.ToArray());
             Assert.Equal(new object[] { "Local Area Connection", "Wireless Network Connection" }, NetWMINetwork.NetConnetions.ToArray());
 
+            // The first adapter's PnP lookup failed: it has no entry, and the other is still named.
+            NetWMINetwork.PnPIstances.RemoveAt(0);
+            NetWMINetwork.NetConnetions.Clear();
+            NetWMINetwork.fillConnetionName();
+            Assert.Equal(new object[] { "Wireless Network Connection" }, NetWMINetwork.NetConnetions.ToArray());
+
             // The WAN adapter becomes IP-enabled while the program runs; a refresh lists it.
             string state = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "WmiStandIn", "adapters.xml");
             string before = File.Exists(state) ? File.ReadAllText(state) : null;
@@ -70,6 +76,57 @@ namespace NetLoc.Tests
                     File.WriteAllText(state, before);
                 }
             }
+        }
+
+        [Fact]
+        public void TheRefreshDialogKeepsHandlingMessagesWhileTheRefreshRuns()
+        {
+            // The stand-in's state becomes a pipe, so the refresh waits until it is written.
+            string state = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "WmiStandIn", "adapters.xml");
+            string before = File.Exists(state) ? File.ReadAllText(state) : null;
+            Directory.CreateDirectory(Path.GetDirectoryName(state));
+            File.Delete(state);
+            System.Diagnostics.Process.Start("mkfifo", "\"" + state + "\"").WaitForExit();
+            string adapters = Path.GetTempFileName();
+            File.WriteAllText(adapters, before ?? File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "adapters.xml")));
+
+            bool handledWhileWaiting = false;
+            ManualResetEvent handled = new ManualResetEvent(false);
+            Thread writer = new Thread(() =>
+            {
+                handled.WaitOne(5000);
+                // Another process writes the pipe once and removes it, so later queries read the
+                // shipped state again.
+                System.Diagnostics.Process.Start("sh", "-c 'exec 3>\"$0\" && rm \"$0\" && cat \"$1\" >&3' \"" + state + "\" \"" + adapters + "\"").WaitForExit();
+            });
+            writer.Start();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                // A tick inside the dialog's LoadCompleted handler means it still pumps messages.
+                if (new System.Diagnostics.StackTrace().ToString().Contains("pictureBox1_LoadCompleted"))
+                {
+                    handledWhileWaiting = true;
+                    handled.Set();
+                }
+            };
+            timer.Start();
+            try
+            {
+                new FormRefresh().ShowDialog();
+            }
+            finally
+            {
+                timer.Stop();
+                writer.Join();
+                File.Delete(adapters);
+                if (before != null)
+                {
+                    File.WriteAllText(state, before);
+                }
+            }
+            Assert.True(handledWhileWaiting);
+            Assert.Equal(2, NetWMINetwork.NetConnetions.Count);
         }
     }
 }
