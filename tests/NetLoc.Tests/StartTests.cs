@@ -11,6 +11,10 @@ namespace NetLoc.Tests
 {
     public class StartTests : NetLocTest
     {
+        /// <summary>The WMI stand-in's state, and the adapters it ships with.</summary>
+        private static readonly string state = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "WmiStandIn", "adapters.xml");
+        private static readonly string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "adapters.xml");
+
         [Fact]
         public void StartShowsTheTrayIconWithTheConnectionsAndExitDisposesIt()
         {
@@ -54,9 +58,8 @@ namespace NetLoc.Tests
             Assert.Equal(new object[] { "Wireless Network Connection" }, NetWMINetwork.NetConnetions.ToArray());
 
             // The WAN adapter becomes IP-enabled while the program runs; a refresh lists it.
-            string state = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "WmiStandIn", "adapters.xml");
             string before = File.Exists(state) ? File.ReadAllText(state) : null;
-            XDocument adapters = XDocument.Load(before != null ? state : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "adapters.xml"));
+            XDocument adapters = XDocument.Load(before != null ? state : shipped);
             adapters.Root.Elements("Adapter").Last().SetAttributeValue("IPEnabled", "true");
             Directory.CreateDirectory(Path.GetDirectoryName(state));
             adapters.Save(state);
@@ -82,15 +85,13 @@ namespace NetLoc.Tests
         public void TheRefreshDialogKeepsHandlingMessagesWhileTheRefreshRuns()
         {
             // The stand-in's state becomes a pipe, so the refresh waits until it is written.
-            string state = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "WmiStandIn", "adapters.xml");
             string before = File.Exists(state) ? File.ReadAllText(state) : null;
             Directory.CreateDirectory(Path.GetDirectoryName(state));
             File.Delete(state);
             System.Diagnostics.Process.Start("mkfifo", "\"" + state + "\"").WaitForExit();
             string adapters = Path.GetTempFileName();
-            File.WriteAllText(adapters, before ?? File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "adapters.xml")));
+            File.WriteAllText(adapters, before ?? File.ReadAllText(shipped));
 
-            bool handledWhileWaiting = false;
             ManualResetEvent handled = new ManualResetEvent(false);
             Thread writer = new Thread(() =>
             {
@@ -106,7 +107,6 @@ namespace NetLoc.Tests
                 // A tick inside the dialog's LoadCompleted handler means it still pumps messages.
                 if (new System.Diagnostics.StackTrace().ToString().Contains("pictureBox1_LoadCompleted"))
                 {
-                    handledWhileWaiting = true;
                     handled.Set();
                 }
             };
@@ -125,7 +125,7 @@ namespace NetLoc.Tests
                     File.WriteAllText(state, before);
                 }
             }
-            Assert.True(handledWhileWaiting);
+            Assert.True(handled.WaitOne(0));
             Assert.Equal(2, NetWMINetwork.NetConnetions.Count);
         }
     }
