@@ -37,10 +37,10 @@ namespace NetLoc
                     // DHCP.
                     newDNS["DNSServerSearchOrder"] = null;
 
-                    ManagementBaseObject setDHCP = nic.InvokeMethod("EnableDHCP", null, null);
-                    ManagementBaseObject setDNS = nic.InvokeMethod("SetDNSServerSearchOrder", newDNS, null);
-                    queryResult = (uint)setDHCP.Properties["ReturnValue"].Value;
-                    dnsResult = (uint)setDNS.Properties["ReturnValue"].Value;
+                    ManagementBaseObject dhcpOutParams = nic.InvokeMethod("EnableDHCP", null, null);
+                    ManagementBaseObject dnsOutParams = nic.InvokeMethod("SetDNSServerSearchOrder", newDNS, null);
+                    queryResult = (uint)dhcpOutParams.Properties["ReturnValue"].Value;
+                    dnsResult = (uint)dnsOutParams.Properties["ReturnValue"].Value;
                 }
             }
             // The EnableDHCP error takes priority. The DNS result is returned only when EnableDHCP
@@ -140,8 +140,7 @@ namespace NetLoc
                         newDNS["DNSServerSearchOrder"] = DnsSearchOrder.Split(',');
                     }
 
-                    ManagementBaseObject setIP;
-                    setIP = mo.InvokeMethod("EnableStatic", newIP, null);
+                    ManagementBaseObject ipOutParams = mo.InvokeMethod("EnableStatic", newIP, null);
                     // Only the EnableStatic result is returned. Failures from SetGateways and
                     // SetDNSServerSearchOrder are not reported.
                     if (Gateway != null)
@@ -152,7 +151,7 @@ namespace NetLoc
                     {
                         mo.InvokeMethod("SetDNSServerSearchOrder", newDNS, null);
                     }
-                    return (uint)setIP.Properties["ReturnValue"].Value;
+                    return (uint)ipOutParams.Properties["ReturnValue"].Value;
                 }
             }
             // 101 is returned when no adapter has a Caption equal to nicName.
@@ -169,7 +168,7 @@ namespace NetLoc
             string[] subnetMask = null;
             string[] gate = null;
             string[] dns = null;
-            Location pippo = new Location();
+            Location current = new Location();
             ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
             ManagementObjectCollection moc = mc.GetInstances();
             foreach (ManagementObject mo in moc)
@@ -178,12 +177,12 @@ namespace NetLoc
                 // every address field ends up null and Dhcp keeps its default.
                 if ((bool)mo["IPEnabled"] == true && mo["Caption"].Equals(nicName))
                 {
-                    pippo.Dhcp = (bool)mo["DHCPEnabled"];
+                    current.Dhcp = (bool)mo["DHCPEnabled"];
                     newIp = (String[])mo["IPAddress"];
                     subnetMask = (string[])mo["IPSubnet"];
                     gate = (string[])mo["DefaultIPGateway"];
                     dns = (string[])mo["DNSServerSearchOrder"];
-                    pippo.MacAddress = (string)mo["MACAddress"];
+                    current.MacAddress = (string)mo["MACAddress"];
                     break;
                 }
 
@@ -193,52 +192,52 @@ namespace NetLoc
                 // WMI returns null arrays for unset fields. A null array leaves the field null
                 // through the catch, while an empty array would throw IndexOutOfRangeException,
                 // which is not caught here.
-                pippo.Ip = newIp[0];
+                current.Ip = newIp[0];
             }
             catch (NullReferenceException)
             {
-                pippo.Ip = null;
+                current.Ip = null;
             }
             try
             {
-                pippo.Subnet = subnetMask[0];
+                current.Subnet = subnetMask[0];
             }
             catch (NullReferenceException)
             {
-                pippo.Subnet = null;
+                current.Subnet = null;
             }
             try
             {
-                pippo.Gateway = gate[0];
+                current.Gateway = gate[0];
             }
             catch (NullReferenceException)
             {
-                pippo.Gateway = null;
+                current.Gateway = null;
             }
             try
             {
-                pippo.Dns1 = dns[0];
+                current.Dns1 = dns[0];
             }
             catch (NullReferenceException)
             {
-                pippo.Dns1 = null;
+                current.Dns1 = null;
             }
             try
             {
                 // With only one DNS server configured, index 1 is out of range, so Dns2 becomes
                 // null.
-                pippo.Dns2 = dns[1];
+                current.Dns2 = dns[1];
             }
             catch (NullReferenceException)
             {
-                pippo.Dns2 = null;
+                current.Dns2 = null;
             }
             catch (IndexOutOfRangeException)
             {
-                pippo.Dns2 = null;
+                current.Dns2 = null;
             }
 
-            return pippo;
+            return current;
         }
         /// <summary>
         /// Helper che riempie la lista delle istanze pnp tramite le schede di rete presenti su pc
@@ -265,16 +264,15 @@ namespace NetLoc
         /// </summary>
         public static void fillConnetionName()
         {
-            ArrayList testo = new ArrayList();
             // Each subkey under this network class GUID has a Connection subkey. That subkey holds
             // the PnP instance ID and the user-visible connection name.
-            string u = @"SYSTEM\CurrentControlSet\Control\Network\{4D36E972-E325-11CE-BFC1-08002BE10318}";
+            string networkClassKey = @"SYSTEM\CurrentControlSet\Control\Network\{4D36E972-E325-11CE-BFC1-08002BE10318}";
             try
             {
                 RegistryKey local = Registry.LocalMachine;
 
-                local = local.OpenSubKey(u, false);
-                string[] s = local.GetSubKeyNames();
+                local = local.OpenSubKey(networkClassKey, false);
+                string[] subKeyNames = local.GetSubKeyNames();
 
 
                 // An adapter whose PnP lookup failed has no entry, so PnPIstances can be shorter.
@@ -282,28 +280,28 @@ namespace NetLoc
                 {
                     for (int i = 0; i < local.SubKeyCount; i++)
                     {
-                        RegistryKey cicla = local.OpenSubKey(s[i]);
-                        RegistryKey temp = cicla.OpenSubKey("Connection");
+                        RegistryKey adapterKey = local.OpenSubKey(subKeyNames[i]);
+                        RegistryKey connectionKey = adapterKey.OpenSubKey("Connection");
                         try
                         {
-                            // Subkeys without a Connection subkey leave temp null, and the
+                            // Subkeys without a Connection subkey leave connectionKey null, and the
                             // resulting NullReferenceException is swallowed. The == here compares
                             // string contents.
-                            if ((string)temp.GetValue("PnpInstanceID") == PnPIstances[j].ToString())
+                            if ((string)connectionKey.GetValue("PnpInstanceID") == PnPIstances[j].ToString())
                             {
                                 // Names are added in the order matches are found, with no
                                 // placeholder for an adapter that has no match, so NetConnetions
                                 // can end up shorter than schedeDiRete.
-                                NetConnetions.Add((string)temp.GetValue("Name"));
+                                NetConnetions.Add((string)connectionKey.GetValue("Name"));
 
                             }
-                            temp.Close();
+                            connectionKey.Close();
                         }
                         catch (NullReferenceException)
                         {
 
                         }
-                        cicla.Close();
+                        adapterKey.Close();
                     }
                 }
                 local.Close();
