@@ -243,9 +243,9 @@ namespace NetLoc
             this.toolStripMenuItemShow.DropDownItems.Clear();
             for (int i = 0; i < NetWMINetwork.NetConnetions.Count; i++)
             {
-                string s = NetWMINetwork.NetConnetions[i].ToString();
-                this.toolStripMenuItemShow.DropDownItems.Add(s);
-                this.toolStripMenuItemShow.DropDownItems[i].Text = s;
+                string connectionName = NetWMINetwork.NetConnetions[i].ToString();
+                this.toolStripMenuItemShow.DropDownItems.Add(connectionName);
+                this.toolStripMenuItemShow.DropDownItems[i].Text = connectionName;
                 this.toolStripMenuItemShow.DropDownItems[i].Name = this.network[i].ToString();
                 this.toolStripMenuItemShow.DropDownItems[i].Click += new EventHandler(this.toolStripMenuItemCurrentLocation_Click);
                 this.toolStripMenuItemShow.DropDownItems[i].DisplayStyle = ToolStripItemDisplayStyle.Text;

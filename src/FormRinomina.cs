@@ -28,12 +28,12 @@ namespace NetLoc
 
         internal void Rename(string newName)
         {
-            Location l = new Location();
-            NetLista l2 = new NetLista();
-            Location l2b = l2.searchLocation(this.oldName);
-            l.Clone(l2b);
-            l.Name = newName;
-            l2.modifyLocation(l, this.oldName);
+            Location renamed = new Location();
+            NetLista list = new NetLista();
+            Location saved = list.searchLocation(this.oldName);
+            renamed.Clone(saved);
+            renamed.Name = newName;
+            list.modifyLocation(renamed, this.oldName);
         }
 
         private void buttonRinominaOK_Click(object sender, EventArgs e)

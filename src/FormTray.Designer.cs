@@ -272,9 +272,9 @@ namespace NetLoc
             {
                 for (int i = 0; i < NetWMINetwork.NetConnetions.Count; i++)
                 {
-                    String prova = NetWMINetwork.NetConnetions[i].ToString();
-                    this.toolStripMenuItemCurrentLocation.DropDownItems.Add(prova);
-                    this.toolStripMenuItemCurrentLocation.DropDownItems[i].Text = prova;
+                    String connectionName = NetWMINetwork.NetConnetions[i].ToString();
+                    this.toolStripMenuItemCurrentLocation.DropDownItems.Add(connectionName);
+                    this.toolStripMenuItemCurrentLocation.DropDownItems[i].Text = connectionName;
                     this.toolStripMenuItemCurrentLocation.DropDownItems[i].Name = NetWMINetwork.schedeDiRete[i].ToString();
                     this.toolStripMenuItemCurrentLocation.DropDownItems[i].Click += new EventHandler(toolStripMenuItemCurrentLocation_Click);//aggiunta evento sui click in menu
                     this.toolStripMenuItemCurrentLocation.DropDownItems[i].DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
