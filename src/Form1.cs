@@ -155,7 +155,7 @@ namespace NetLoc
         private void modificaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormInterfaccia f1 = new FormInterfaccia();
-            f1.EditInterfaccia((string) this.listBox1.SelectedItem.ToString() );
+            f1.EditInterfaccia(this.listBox1.SelectedItem.ToString());
             f1.ShowDialog();
             this.refreshLista();
         }
@@ -396,14 +396,10 @@ namespace NetLoc
             this.listBox1.SelectedValueChanged += new EventHandler(this.listBox1_SelectedValueChanged);
             this.listBox1.KeyDown += new KeyEventHandler(this.listBox1_KeyDown);
             this.menuStrip1.BackColor = System.Drawing.Color.Transparent;
-            ToolStripItemCollection ts = this.menuStrip1.Items;
-            ToolStripItem[] tsItem = new ToolStripItem[] { this.fileToolStripMenuItem, this.opzioniToolStripMenuItem, this.helpStripMenuItem1 };
-            ts.AddRange( tsItem );
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.fileToolStripMenuItem, this.opzioniToolStripMenuItem, this.helpStripMenuItem1 });
             resources.ApplyResources(this.menuStrip1, "menuStrip1");
             this.menuStrip1.Name = "menuStrip1";
-            ToolStripItemCollection fst = this.fileToolStripMenuItem.DropDownItems;
-            ToolStripItem[] fstItem = new ToolStripItem[] { this.nuovoToolStripMenuItem, this.rinominaToolStripMenuItem, this.modificaToolStripMenuItem, this.cancellaToolStripMenuItem, this.esciToolStripMenuItem };
-            fst.AddRange( fstItem );
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.nuovoToolStripMenuItem, this.rinominaToolStripMenuItem, this.modificaToolStripMenuItem, this.cancellaToolStripMenuItem, this.esciToolStripMenuItem });
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             resources.ApplyResources(this.fileToolStripMenuItem, "fileToolStripMenuItem");
             this.fileToolStripMenuItem.MouseEnter += new EventHandler(this.fileToolStripMenuItem_MouseEnter);
@@ -427,9 +423,7 @@ namespace NetLoc
             this.esciToolStripMenuItem.Name = "esciToolStripMenuItem";
             resources.ApplyResources(this.esciToolStripMenuItem, "esciToolStripMenuItem");
             this.esciToolStripMenuItem.Click += new EventHandler(this.esciToolStripMenuItem_Click);
-            ToolStripItemCollection opst = this.opzioniToolStripMenuItem.DropDownItems;
-            ToolStripItem[] opstItem = new ToolStripItem[] { this.aggiornaListaToolStripMenuItem, this.toolStripMenuItemShow, this.linguaToolStripMenuItem, this.caricaAllavvioDiWindowsToolStripMenuItem };
-            opst.AddRange( opstItem );
+            this.opzioniToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.aggiornaListaToolStripMenuItem, this.toolStripMenuItemShow, this.linguaToolStripMenuItem, this.caricaAllavvioDiWindowsToolStripMenuItem });
             this.opzioniToolStripMenuItem.Name = "opzioniToolStripMenuItem";
             resources.ApplyResources(this.opzioniToolStripMenuItem, "opzioniToolStripMenuItem");
             this.opzioniToolStripMenuItem.MouseEnter += new EventHandler(this.opzioniToolStripMenuItem_MouseEnter);
@@ -440,9 +434,7 @@ namespace NetLoc
             this.toolStripMenuItemShow.Image = NetLoc.Properties.Resources.ViewCurrent41;
             this.toolStripMenuItemShow.Name = "toolStripMenuItemShow";
             resources.ApplyResources(this.toolStripMenuItemShow, "toolStripMenuItemShow");
-            ToolStripItemCollection lst = this.linguaToolStripMenuItem.DropDownItems;
-            ToolStripItem[] lstItem = new ToolStripItem[] { this.italianoToolStripMenuItem, this.ingleseToolStripMenuItem };
-            lst.AddRange( lstItem );
+            this.linguaToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.italianoToolStripMenuItem, this.ingleseToolStripMenuItem });
             this.linguaToolStripMenuItem.Name = "linguaToolStripMenuItem";
             resources.ApplyResources(this.linguaToolStripMenuItem, "linguaToolStripMenuItem");
             this.italianoToolStripMenuItem.Name = "italianoToolStripMenuItem";
@@ -455,9 +447,7 @@ namespace NetLoc
             this.caricaAllavvioDiWindowsToolStripMenuItem.Name = "caricaAllavvioDiWindowsToolStripMenuItem";
             resources.ApplyResources(this.caricaAllavvioDiWindowsToolStripMenuItem, "caricaAllavvioDiWindowsToolStripMenuItem");
             this.caricaAllavvioDiWindowsToolStripMenuItem.Click += new EventHandler(this.caricaAllavvioDiWindowsToolStripMenuItem_Click);
-            ToolStripItemCollection hl = this.helpStripMenuItem1.DropDownItems;
-            ToolStripItem[] hlItem = new ToolStripItem[] { this.aboutToolStripMenuItem };
-            hl.AddRange( hlItem );
+            this.helpStripMenuItem1.DropDownItems.AddRange(new ToolStripItem[] { this.aboutToolStripMenuItem });
             this.helpStripMenuItem1.Name = "helpStripMenuItem1";
             resources.ApplyResources(this.helpStripMenuItem1, "helpStripMenuItem1");
             this.aboutToolStripMenuItem.Image = NetLoc.Properties.Resources.about3;
@@ -475,9 +465,7 @@ namespace NetLoc
             resources.ApplyResources(this, "$this");
             base.AutoScaleMode = AutoScaleMode.Font;
             this.BackgroundImage = NetLoc.Properties.Resources.BackGround;
-            Control.ControlCollection cc = base.Controls;
-            Control[] Cnt = new Control[] { this.buttonVieWForm1, this.buttonApplyForm1, this.listBox1, this.menuStrip1 };
-            cc.AddRange( Cnt );
+            base.Controls.AddRange(new Control[] { this.buttonVieWForm1, this.buttonApplyForm1, this.listBox1, this.menuStrip1 });
             base.FormBorderStyle = FormBorderStyle.FixedSingle;
             base.MainMenuStrip = this.menuStrip1;
             base.MaximizeBox = false;

@@ -94,9 +94,7 @@ namespace NetLoc
             resources.ApplyResources(this, "$this");
             base.AutoScaleMode = AutoScaleMode.Font;
             this.BackgroundImage = NetLoc.Properties.Resources.BackGround;
-            Control.ControlCollection cc = base.Controls;
-            Control[] Cnt = new Control[] { this.textBoxRinominaName, this.buttonRinominaOK, this.buttonRinominaCancel, this.labelRinominaTitle };
-            cc.AddRange( Cnt );
+            base.Controls.AddRange(new Control[] { this.textBoxRinominaName, this.buttonRinominaOK, this.buttonRinominaCancel, this.labelRinominaTitle });
             base.FormBorderStyle = FormBorderStyle.FixedToolWindow;
             base.MaximizeBox = false;
             base.MinimizeBox = false;
