@@ -19,13 +19,13 @@ namespace NetLoc {
             // stay in the same order and length.
             listNetwork = NetWMINetwork.schedeDiRete;
             
-            ArrayList a = new ArrayList();
+            ArrayList connections = new ArrayList();
             for (int i = 0; i < NetWMINetwork.NetConnetions.Count; i++) {
                        listNetwork[i].ToString();
-                                     a.Add(NetWMINetwork.NetConnetions[i]);
+                                     connections.Add(NetWMINetwork.NetConnetions[i]);
             }
 
-            comboBoxInterface.Items.AddRange(a.ToArray());
+            comboBoxInterface.Items.AddRange(connections.ToArray());
             try {
                 // Setting SelectedIndex raises SelectedValueChanged, which runs
                 // radioButtonCurrent_CheckedChanged before Load. On an empty list this throws, and
@@ -64,15 +64,14 @@ namespace NetLoc {
             textBoxNameLocation.Enabled = false;
 
             //Cerco la location
-            Location temp;
             NetLista manager = new NetLista();
-            temp = manager.searchLocation(name);
+            Location saved = manager.searchLocation(name);
 
             //Cerco nel comboBox il nome connessione della location e lo seleziono
             for (int i = 0; i < NetWMINetwork.NetConnetions.Count; i++) {
                 // Adapters are matched by their name string. If none matches, the selection made
                 // in the constructor stays.
-                if (listNetwork[i].ToString() == temp.NetworkName) {
+                if (listNetwork[i].ToString() == saved.NetworkName) {
                     comboBoxInterface.SelectedIndex = i;
                     return;
                 }
@@ -191,21 +190,15 @@ namespace NetLoc {
             //Controlli per la creazione di una nuova location con le impostazione attuali della scheda di rete
             if (radioButtonCurrent.Checked) {
                 if (checkFill) {
-                    Location current = null;
                     // The adapter is read again at save time, so the stored values are those of
                     // the moment Ok is pressed, not those shown when the option was picked.
-                    current = NetWMINetwork.getCurrentIp(listNetwork[comboBoxInterface.SelectedIndex].ToString());
-                    String ip = current.Ip;
-                    String subnet = current.Subnet;
-                    String gateway = current.Gateway;
-                    String dns1 = current.Dns1;
-                    String dns2 = current.Dns2;
+                    Location current = NetWMINetwork.getCurrentIp(listNetwork[comboBoxInterface.SelectedIndex].ToString());
 
-                    this.labelCurrentSetIp.Text = ip;
-                    this.labelCurrentSetSubnet.Text = subnet;
-                    this.labelCurrentSetGateway.Text = gateway;
-                    this.labelCurrentSetDns1.Text = dns1;
-                    this.labelCurrentSetDns2.Text = dns2;
+                    this.labelCurrentSetIp.Text = current.Ip;
+                    this.labelCurrentSetSubnet.Text = current.Subnet;
+                    this.labelCurrentSetGateway.Text = current.Gateway;
+                    this.labelCurrentSetDns1.Text = current.Dns1;
+                    this.labelCurrentSetDns2.Text = current.Dns2;
 
                     NetLista manager = new NetLista();
                     // The read-back adapter settings become the saved location, with name and
