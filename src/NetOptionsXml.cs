@@ -131,8 +131,6 @@ namespace NetLoc
         }
         public static void RunOnStartupCheck()
         {
-            XmlNode noOptions = doc.SelectSingleNode("Options");
-            XmlNode noRun = noOptions.SelectSingleNode("Startup");
             RegistryKey myKey = Registry.CurrentUser;
             // The key is opened read-only, and the check looks for the value name "NetLoc" that
             // RunOnStartupEnable writes.
@@ -151,8 +149,6 @@ namespace NetLoc
         }
         public static void RunOnStartupEnable()
         {
-            XmlNode noOptions = doc.SelectSingleNode("Options");
-            XmlNode noRun = noOptions.SelectSingleNode("Startup");
             RegistryKey myKey = Registry.CurrentUser;
             string mySubKey = @"Software\Microsoft\Windows\CurrentVersion\Run";
             try
@@ -175,8 +171,6 @@ namespace NetLoc
         }
         public static void RunOnStartupDisable()
         {
-            XmlNode noOptions = doc.SelectSingleNode("Options");
-            XmlNode noRun = noOptions.SelectSingleNode("Startup");
             RegistryKey myKey = Registry.CurrentUser;
             string mySubKey = @"Software\Microsoft\Windows\CurrentVersion\Run"; 
             try
