@@ -133,8 +133,7 @@ namespace NetLoc
         bool CheckIpv4(string ipv4)
         {
             int[] num = new int[4];
-            // Listing '.' four times splits exactly as listing it once.
-            char[] separator = new char[] { '.', '.', '.', '.' };
+            char[] separator = new char[] { '.' };
 
             try
             {

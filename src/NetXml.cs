@@ -146,7 +146,7 @@ namespace NetLoc
 
             try
             {
-                defaultPath = Environment.GetFolderPath((Environment.SpecialFolder.ApplicationData)) + @"\NetLoc";
+                defaultPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\NetLoc";
                 Directory.CreateDirectory(defaultPath);
                 origine = defaultPath + @"\Locations.xml";
             }
@@ -228,8 +228,7 @@ namespace NetLoc
                 {
                     if (oldNode.SelectSingleNode("name").InnerText == name)
                     {
-                        string idNode = oldNode.Name;
-                        return idNode;
+                        return oldNode.Name;
                     }
                 }
             }
@@ -399,12 +398,9 @@ namespace NetLoc
                     XmlNode nameNode = oldNode.SelectSingleNode("name");
                     if (nameNode.InnerText == name)
                     {
-                        string idNodeString = oldNode.Name;
                         // This uses the same 8-character "Location" prefix rule as the
                         // constructor. For example, "Location3" gives 3.
-                        string id = idNodeString.Substring(8);
-                        int idInt = Int16.Parse(id);
-                        return idInt;
+                        return Int16.Parse(oldNode.Name.Substring(8));
                     }
                 }
                 return -1;
