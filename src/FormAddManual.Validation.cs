@@ -938,10 +938,9 @@ namespace NetLoc
         }
         void textBoxIP4_Leave(object  sender, EventArgs e) //check which default IP insert
         { 
-            short ip1Value;
+            short ip1;
             // A failed parse leaves 0, which matches none of the cases below.
-            short.TryParse(textBoxIP1.Text, out ip1Value);
-            int ip1 = ip1Value;
+            short.TryParse(textBoxIP1.Text, out ip1);
             if (ip1 == 192)
             {
                 textBoxSubnet1.Text = "255";
