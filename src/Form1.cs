@@ -124,11 +124,11 @@ namespace NetLoc
             Location loc = list.searchLocation(this.listBox1.SelectedItem.ToString());
             if (loc == null)
             {
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     MessageBox.Show("Locazione non trovata");
                 }
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     MessageBox.Show("Location not found");
                 }
@@ -142,11 +142,11 @@ namespace NetLoc
         {
             NetLista list = new NetLista();
             Location loca = list.searchLocation(this.listBox1.SelectedItem.ToString());
-            if (NetOptionsXml.LanguageUsed == 1)
+            if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     MessageBox.Show(NetReturnCode.NetworkAdapterConfigurationErrorIt(NetWMINetwork.applyLocation(loca)));
                 }
-            if (NetOptionsXml.LanguageUsed == 0)
+            if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     MessageBox.Show(NetReturnCode.NetworkAdapterConfigurationErrorEn(NetWMINetwork.applyLocation(loca)));
                 }
@@ -276,11 +276,11 @@ namespace NetLoc
             if (NetOptionsXml.RunOnStartUp)
             {
                 caricaAllavvioDiWindowsToolStripMenuItem.Image = NetLoc.Properties.Resources.windowsless2;
-                    if (NetOptionsXml.LanguageUsed == 1)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                     {
                         caricaAllavvioDiWindowsToolStripMenuItem.Text = "Disabilita NetLoc all'Avvio di Windows";
                         }
-                    if (NetOptionsXml.LanguageUsed == 0)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                     {
                         caricaAllavvioDiWindowsToolStripMenuItem.Text = "Disable NetLoc running at start-up ";
                     }
@@ -288,11 +288,11 @@ namespace NetLoc
             else
             {
                 caricaAllavvioDiWindowsToolStripMenuItem.Image = NetLoc.Properties.Resources.windowsmore2;
-                   if (NetOptionsXml.LanguageUsed == 1)
+                   if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                     {
                         caricaAllavvioDiWindowsToolStripMenuItem.Text = "Abilita NetLoc all'Avvio di Windows";
                         }
-                    if (NetOptionsXml.LanguageUsed == 0)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                     {
                         caricaAllavvioDiWindowsToolStripMenuItem.Text = "Enable NetLoc running at Start-up ";
                     }
@@ -302,11 +302,11 @@ namespace NetLoc
         private void italianoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             NetOptionsXml.WriteNewLanguage("it-IT");
-            if (NetOptionsXml.LanguageUsed == 1)
+            if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
             {
                 MessageBox.Show("Lingua cambiata, riavviare NetLoc per rendere effettive le modifiche");
             }
-            if (NetOptionsXml.LanguageUsed == 0)
+            if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
             {
                 MessageBox.Show("Language changed, restart NetLoc Please");
             }
@@ -315,11 +315,11 @@ namespace NetLoc
         private void ingleseToolStripMenuItem_Click(object sender, EventArgs e)
         {
             NetOptionsXml.WriteNewLanguage("en");
-            if (NetOptionsXml.LanguageUsed == 1)
+            if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
             {
                 MessageBox.Show("Lingua cambiata, riavviare NetLoc per rendere effettive le modifiche");
             }
-            if (NetOptionsXml.LanguageUsed == 0)
+            if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
             {
                 MessageBox.Show("Language changed, restart NetLoc Please");
             }
@@ -330,11 +330,11 @@ namespace NetLoc
             if (NetOptionsXml.RunOnStartUp)
             {
                 NetOptionsXml.RunOnStartupDisable();
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     MessageBox.Show("NetLoc non partirà più all'avvio di Windows");
                 }
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     MessageBox.Show("NetLoc on windows startup disable");
                 }
@@ -344,11 +344,11 @@ namespace NetLoc
             else
             {
                 NetOptionsXml.RunOnStartupEnable();
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     MessageBox.Show("NetLoc partirà all'avvio di Windows adesso");
                 }
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     MessageBox.Show("NetLoc run on windows startup now");
                 }

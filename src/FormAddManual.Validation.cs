@@ -34,13 +34,11 @@ namespace NetLoc
             if (subnet1 < 0 || subnet1 > 255)
             {
                 errorProviderSubnet.SetIconAlignment(textBoxSubnet4, ErrorIconAlignment.MiddleRight);
-                // LanguageUsed 0 is English and 1 is Italian. With any other value the flag is
-                // still set but no text is shown.
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderSubnet.SetError(textBoxSubnet4, "First Subnet field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderSubnet.SetError(textBoxSubnet4, "Valore errato nel primo campo Subnet ");
                 }
@@ -80,11 +78,11 @@ namespace NetLoc
             if (subnet2 < 0 || subnet2 > 255)
             {
                 errorProviderSubnet.SetIconAlignment(textBoxSubnet4, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderSubnet.SetError(textBoxSubnet4, "Second Subnet field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderSubnet.SetError(textBoxSubnet4, "Valore errato nel secondo campo Subnet ");
                 }
@@ -122,11 +120,11 @@ namespace NetLoc
             if (subnet3 < 0 || subnet3 > 255)
             {
                 errorProviderSubnet.SetIconAlignment(textBoxSubnet4, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderSubnet.SetError(textBoxSubnet4, "Third Subnet field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderSubnet.SetError(textBoxSubnet4, "Valore errato nel terzo campo Subnet ");
                 }
@@ -163,11 +161,11 @@ namespace NetLoc
             if (subnet4 < 0 || subnet4 > 255)
             {
                 errorProviderSubnet.SetIconAlignment(textBoxSubnet4, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderSubnet.SetError(textBoxSubnet4, "Last Subnet field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderSubnet.SetError(textBoxSubnet4, "Valore errato nell'ultimo campo Subnet ");
                 }
@@ -208,11 +206,11 @@ namespace NetLoc
             if (gateway1 < 0 || gateway1 > 255)
             {
                 errorProviderGateway.SetIconAlignment(textBoxGateway4, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderGateway.SetError(textBoxGateway4, "First Gateway field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderGateway.SetError(textBoxGateway4, "Valore errato nel primo campo Gateway ");
                 }
@@ -251,11 +249,11 @@ namespace NetLoc
             if (gateway2 < 0 || gateway2 > 255)
             {
                 errorProviderGateway.SetIconAlignment(textBoxGateway4, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderGateway.SetError(textBoxGateway4, "Second Gateway field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderGateway.SetError(textBoxGateway4, "Valore errato nel secondo campo Gateway ");
                 }
@@ -292,11 +290,11 @@ namespace NetLoc
             if (gateway3 < 0 || gateway3 > 255)
             {
                 errorProviderGateway.SetIconAlignment(textBoxGateway4, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderGateway.SetError(textBoxGateway4, "Third Gateway field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderGateway.SetError(textBoxGateway4, "Valore errato nel terzo campo Gateway ");
                 }
@@ -333,11 +331,11 @@ namespace NetLoc
             if (gateway4 < 0 || gateway4 > 255)
             {
                 errorProviderGateway.SetIconAlignment(textBoxGateway4, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderGateway.SetError(textBoxGateway4, "Wrong value in last Gateway field");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderGateway.SetError(textBoxGateway4, "Valore errato nell'ultimo campo Gateway");
                 }
@@ -378,11 +376,11 @@ namespace NetLoc
             if (dns1 < 0 || dns1 > 255)
             {
                 errorProviderDns1.SetIconAlignment(textBoxDns14, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderDns1.SetError(textBoxDns14, "First Dns primary field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderDns1.SetError(textBoxDns14, "Valore errato nel primo campo del Dns primario");
                 }
@@ -420,11 +418,11 @@ namespace NetLoc
             if (dns1 < 0 || dns1 > 255)
             {
                 errorProviderDns1.SetIconAlignment(textBoxDns14, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderDns1.SetError(textBoxDns14, "Second Dns primary field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderDns1.SetError(textBoxDns14, "Valore errato nel secondo campo del Dns primario");
                 }
@@ -461,11 +459,11 @@ namespace NetLoc
             if (dns1 < 0 || dns1 > 255)
             {
                 errorProviderDns1.SetIconAlignment(textBoxDns14, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderDns1.SetError(textBoxDns14, "Third Dns primary field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderDns1.SetError(textBoxDns14, "Valore errato nel terzo campo del Dns primario");
                 }
@@ -502,11 +500,11 @@ namespace NetLoc
             if (dns1 < 0 || dns1 > 255)
             {
                 errorProviderDns1.SetIconAlignment(textBoxDns14, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderDns1.SetError(textBoxDns14, "Last Dns primary field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderDns1.SetError(textBoxDns14, "Valore errato nell'ultimo campo del Dns primario");
                 }
@@ -546,11 +544,11 @@ namespace NetLoc
             if (dns2 < 0 || dns2 > 255)
             {
                 errorProviderDns2.SetIconAlignment(textBoxDns24, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderDns2.SetError(textBoxDns24, "First Dns secondary field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderDns2.SetError(textBoxDns24, "Valore errato nel primo campo del Dns secondario");
                 }
@@ -588,11 +586,11 @@ namespace NetLoc
             if (dns2 < 0 || dns2 > 255)
             {
                 errorProviderDns2.SetIconAlignment(textBoxDns24, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderDns2.SetError(textBoxDns24, "Second Dns secondary field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderDns2.SetError(textBoxDns24, "Valore errato nel secondo campo del Dns secondario");
                 }
@@ -629,11 +627,11 @@ namespace NetLoc
             if (dns2 < 0 || dns2 > 255)
             {
                 errorProviderDns2.SetIconAlignment(textBoxDns24, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderDns2.SetError(textBoxDns24, "Third Dns secondary field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderDns2.SetError(textBoxDns24, "Valore errato nel terzo campo del Dns secondario");
                 }
@@ -670,11 +668,11 @@ namespace NetLoc
             if (dns2 < 0 || dns2 > 255)
             {
                 errorProviderDns2.SetIconAlignment(textBoxDns24, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderDns2.SetError(textBoxDns24, "Last Dns secondary field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderDns2.SetError(textBoxDns24, "Valore errato nell'ultimo campo del Dns secondario");
                 }
@@ -736,11 +734,11 @@ namespace NetLoc
             if (textBoxIP1.TextLength < 1 || textBoxIP2.TextLength < 1 || textBoxIP3.TextLength < 1 || textBoxIP4.TextLength < 1)
             {
                 errorProviderIP.SetIconAlignment(textBoxIP4, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderIP.SetError(textBoxIP4, "Fill all IP field");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderIP.SetError(textBoxIP4, "Riemire tutti i campi IP");
                 }
@@ -749,11 +747,11 @@ namespace NetLoc
             if (textBoxSubnet1.TextLength < 1 || textBoxSubnet2.TextLength < 1 || textBoxSubnet3.TextLength < 1 || textBoxSubnet4.TextLength < 1)
             {
                 errorProviderSubnet.SetIconAlignment(textBoxSubnet4, ErrorIconAlignment.MiddleRight);
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderSubnet.SetError(textBoxSubnet4, "Fill all Subnet field");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderSubnet.SetError(textBoxSubnet4, "Riemire tutti i campi Subnet");
                 }
@@ -763,11 +761,11 @@ namespace NetLoc
             // location has no gateway.
             if (textBoxGateway1.TextLength < 1 && textBoxGateway2.TextLength < 1 && textBoxGateway3.TextLength < 1 && textBoxGateway4.TextLength < 1)
             {
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     MessageBox.Show("Attenzione senza gateway la Location non consente la navigazione.");
                 }
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     MessageBox.Show("Warning without gateway the location not allow navigation");
                 }
@@ -778,11 +776,11 @@ namespace NetLoc
                 if (textBoxGateway1.TextLength <= 0 || textBoxGateway2.TextLength <= 0 || textBoxGateway3.TextLength <= 0 || textBoxGateway4.TextLength <= 0)
                 {
                     errorProviderGateway.SetIconAlignment(textBoxGateway4, ErrorIconAlignment.MiddleRight);
-                    if (NetOptionsXml.LanguageUsed == 0)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                     {
                         errorProviderGateway.SetError(textBoxGateway4, "Fill all Gateway field");
                     }
-                    if (NetOptionsXml.LanguageUsed == 1)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                     {
                         errorProviderGateway.SetError(textBoxGateway4, "Riemire tutti i campi Gateway");
                     }
@@ -793,11 +791,11 @@ namespace NetLoc
             // warning.
             if (textBoxDns11.TextLength < 1 && textBoxDns12.TextLength < 1 && textBoxDns13.TextLength < 1 && textBoxDns14.TextLength < 1)
             {
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     MessageBox.Show("Attenzione senza almeno un dsn la Location non consente la risoluzione dei nomi");
                 }
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     MessageBox.Show("Warning Location not allow name resolving");
                 }
@@ -807,11 +805,11 @@ namespace NetLoc
                 if (textBoxDns11.TextLength <= 0 || textBoxDns12.TextLength <= 0 || textBoxDns13.TextLength <= 0 || textBoxDns14.TextLength <= 0)
                 {
                     errorProviderDns1.SetIconAlignment(textBoxDns14, ErrorIconAlignment.MiddleRight);
-                    if (NetOptionsXml.LanguageUsed == 0)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                     {
                         errorProviderDns1.SetError(textBoxDns14, "Fill all Dns primary field");
                     }
-                    if (NetOptionsXml.LanguageUsed == 1)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                     {
                         errorProviderDns1.SetError(textBoxDns14, "Riemire tutti i campi Dns primario");
                     }
@@ -825,11 +823,11 @@ namespace NetLoc
                 if (textBoxDns21.TextLength < 1 || textBoxDns22.TextLength < 1 || textBoxDns23.TextLength < 1 || textBoxDns24.TextLength < 1)
                 {
                     errorProviderDns2.SetIconAlignment(textBoxDns24, ErrorIconAlignment.MiddleRight);
-                    if (NetOptionsXml.LanguageUsed == 0)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                     {
                         errorProviderDns2.SetError(textBoxDns24, "Fill all Dns secondary field");
                     }
-                    if (NetOptionsXml.LanguageUsed == 1)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                     {
                         errorProviderDns2.SetError(textBoxDns24, "Riemire tutti i campi Dns secondario");
                     }
@@ -912,11 +910,11 @@ namespace NetLoc
                 else
                 {
                     // Everything was filled but a range flag is set.
-                    if (NetOptionsXml.LanguageUsed == 0)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                     {
                         MessageBox.Show("Location not saved, form error");
                     }
-                    if (NetOptionsXml.LanguageUsed == 1)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                     {
                         MessageBox.Show("Impossibile salvare campi correggere gli errori nel Form");
                     }
@@ -926,11 +924,11 @@ namespace NetLoc
             {
                 // A required field is missing or only partly filled; the error icon set by
                 // checkBoolEmpity shows which one.
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     MessageBox.Show("Location not saved, form error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     MessageBox.Show("Impossibile salvare campi correggere gli errori nel Form");
                 }

@@ -1060,13 +1060,11 @@ namespace NetLoc
                 // names the part validated most recently.
                 this.errorProviderIP.SetIconAlignment(textBoxIP4, ErrorIconAlignment.MiddleRight);
 
-                // LanguageUsed 0 selects English and 1 Italian. Any other value sets no message,
-                // yet errorIp1 is still raised below.
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderIP.SetError(textBoxIP4, "First IP field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderIP.SetError(textBoxIP4, "Valore errato nel primo campo IP ");
                 }
@@ -1107,11 +1105,11 @@ namespace NetLoc
 
             if (valor < 0 || valor > 255)
             {
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderIP.SetError(textBoxIP4, "Second IP field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderIP.SetError(textBoxIP4, "Valore errato nel secondo campo IP ");
                 }
@@ -1150,11 +1148,11 @@ namespace NetLoc
             {
                 this.errorProviderIP.SetIconAlignment(textBoxIP4, ErrorIconAlignment.MiddleRight);
 
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderIP.SetError(textBoxIP4, "Third IP field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderIP.SetError(textBoxIP4, "Valore errato nel terzo campo IP ");
                 }
@@ -1193,11 +1191,11 @@ namespace NetLoc
             {
                 this.errorProviderIP.SetIconAlignment(textBoxIP4, ErrorIconAlignment.MiddleRight);
 
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     errorProviderIP.SetError(textBoxIP4, "Last IP field Error");
                 }
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     errorProviderIP.SetError(textBoxIP4, "Valore errato nell'ultimo campo IP ");
                 }

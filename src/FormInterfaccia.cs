@@ -49,11 +49,9 @@ namespace NetLoc {
         /// <param name="name">Nome della location</param>
         /// 
         internal void EditInterfaccia(String name) {
-            // LanguageUsed 1 selects the Italian texts and 0 the English ones. Any other value
-            // leaves the text as set by the resources.
-            if(NetOptionsXml.LanguageUsed == 1)
+            if(NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 this.Text = "Modifica Location";
-            if (NetOptionsXml.LanguageUsed == 0)
+            if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 this.Text = "Modify Location";
             //Setto a true un flag che indica che il form non e' aperto per un aggiunta
             editFlag = true;
@@ -118,9 +116,9 @@ namespace NetLoc {
             // that case no location type counts as chosen.
             if (!radioButtonCurrent.Enabled && radioButtonCurrent.Checked) {
                 errorProviderIntefacciaType.SetIconAlignment(groupBox2, ErrorIconAlignment.TopLeft);
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                     errorProviderIntefacciaType.SetError(groupBox2, "Specificare il tipo di Location");
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                     errorProviderIntefacciaType.SetError(groupBox2, "Specify Location type");
                 checkFill = false;
             }
@@ -247,9 +245,9 @@ namespace NetLoc {
                 // when Checked is set from code.
                 this.radioButtonCurrent.Checked = false;
                 this.radioButtonManual.Checked = false;
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                     this.buttonInterfaceOk.Text = "Salva";
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                     this.buttonInterfaceOk.Text = "Save";
             }
         }
@@ -262,9 +260,9 @@ namespace NetLoc {
             if (radioButtonManual.Checked) {
                 if (editFlag)
                     this.buttonInterfaceOk.Enabled = true;
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                     this.buttonInterfaceOk.Text = "Avanti";
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                     this.buttonInterfaceOk.Text = "Next";
                 // Same exclusivity as in the DHCP handler. The button reads Next because a second
                 // dialog follows.
@@ -320,17 +318,17 @@ namespace NetLoc {
                     this.labelCurrentSetDns1.Text = current.Dns1;
                     this.labelCurrentSetDns2.Text = current.Dns2;
                     setCurrentOpionVisibility(true);
-                    if (NetOptionsXml.LanguageUsed == 1)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                         this.buttonInterfaceOk.Text = "Salva";
-                    if (NetOptionsXml.LanguageUsed == 0)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                         this.buttonInterfaceOk.Text = "Save";
                 } else { 
                     // When the option is unchecked, the copied values are hidden so they are not
                     // mistaken for the settings of the chosen option.
                     setCurrentOpionVisibility (false);
-                    if (NetOptionsXml.LanguageUsed == 1)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                         this.buttonInterfaceOk.Text = "Avanti";
-                    if (NetOptionsXml.LanguageUsed == 0)
+                    if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                         this.buttonInterfaceOk.Text = "Next";
                 }
             }catch(NullReferenceException){

@@ -292,10 +292,10 @@ namespace NetLoc
             NetLista Lista = new NetLista();
             Location locationSearched = Lista.searchLocation(sender.ToString());
 
-            if (NetOptionsXml.LanguageUsed == 1)
+            if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 MessageBox.Show(NetReturnCode.NetworkAdapterConfigurationErrorIt(NetWMINetwork.applyLocation(locationSearched)));
 
-            if (NetOptionsXml.LanguageUsed == 0)
+            if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 MessageBox.Show(NetReturnCode.NetworkAdapterConfigurationErrorEn(NetWMINetwork.applyLocation(locationSearched)));
         }
 

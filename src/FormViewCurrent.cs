@@ -40,24 +40,22 @@ namespace NetLoc
             labelCurrentSetMacAddress.Text = loc.MacAddress;
             if(loc.Dhcp)
             {
-                // LanguageUsed 1 shows Italian text and 0 shows English. Any other value leaves
-                // the label as the designer set it.
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     labelNetDetailsSetDHCP.Text = "DHCP: Attivato";
                 }
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     labelNetDetailsSetDHCP.Text = "DHCP: Enabled";
                 }
             }
             else
             {
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     labelNetDetailsSetDHCP.Text = "DHCP: Disattivato";
                 }
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     labelNetDetailsSetDHCP.Text = "DHCP: Disable";
                 }

@@ -21,10 +21,10 @@ namespace NetLoc
         private static XmlDocument doc = new XmlDocument { XmlResolver = null };
         public enum Language { English, Italian }
         /// <summary>
-        /// The numeric value follows the Language enum: 0 means "en" and 1 means "it-IT".
-        /// SavedLanguage sets it, and the bilingual message boxes pick their text from it.
+        /// English for "en" and Italian for "it-IT". SavedLanguage sets it, and the bilingual
+        /// message boxes pick their text from it.
         /// </summary>
-        public static int LanguageUsed = 0;
+        public static Language LanguageUsed = Language.English;
 
         public static bool RunOnStartUp = false;
 
@@ -110,11 +110,11 @@ namespace NetLoc
             // returned as it is.
             if (noRicerca.InnerText == "en")
             {
-                LanguageUsed = 0;
+                LanguageUsed = Language.English;
             }
             if (noRicerca.InnerText == "it-IT")
             {
-                LanguageUsed = 1;
+                LanguageUsed = Language.Italian;
             }
             return noRicerca.InnerText;
         }
@@ -159,11 +159,11 @@ namespace NetLoc
                 myKey.Close();
             }
             catch (System.Security.SecurityException e) {
-                if (LanguageUsed == 1)
+                if (LanguageUsed == Language.Italian)
                 {
                     MessageBox.Show("Hai bisogno dei diritti amministrativi per avviare NetLoca all'avvio.\n" + e.Message);
                 }
-                if (LanguageUsed == 0)
+                if (LanguageUsed == Language.English)
                 {
                     MessageBox.Show("You need Administrator Right to run  NetLoc on start up.\n" + e.Message);
                 }
@@ -183,11 +183,11 @@ namespace NetLoc
             }
             catch (System.Security.SecurityException e)
             {
-                if (LanguageUsed == 1)
+                if (LanguageUsed == Language.Italian)
                 {
                     MessageBox.Show("Hai bisogno dei diritti amministrativi per avviare NetLoc all'avvio.\n" + e.Message);
                 }
-                if (LanguageUsed == 0)
+                if (LanguageUsed == Language.English)
                 {
                     MessageBox.Show("You need Administrator Right to run  NetLoc on start up.\n" + e.Message);
                 }

@@ -308,11 +308,11 @@ namespace NetLoc
             }
             catch (System.Security.SecurityException e)
             {
-                if (NetOptionsXml.LanguageUsed == 1)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.Italian)
                 {
                     MessageBox.Show("Non si hanno diritti sufficienti per eseguire Netloc.\n" + e.Message);
                 }
-                if (NetOptionsXml.LanguageUsed == 0)
+                if (NetOptionsXml.LanguageUsed == NetOptionsXml.Language.English)
                 {
                     MessageBox.Show("You need Administrator Right to run  Netloc.\n" + e.Message);
                 }

@@ -31,7 +31,7 @@ namespace NetLoc.Tests
             Assert.Equal("Location applied successfully.",
                 MessageOf(() => Find<Button>(window, "buttonApplyForm1").PerformClick()));
 
-            NetOptionsXml.LanguageUsed = 1;
+            NetOptionsXml.LanguageUsed = NetOptionsXml.Language.Italian;
             Assert.Equal("Location applicata con successo.",
                 MessageOf(() => Find<Button>(window, "buttonApplyForm1").PerformClick()));
         }

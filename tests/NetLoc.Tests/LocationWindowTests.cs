@@ -120,7 +120,7 @@ namespace NetLoc.Tests
             try
             {
                 new FormTray();
-                Assert.Equal(1, NetOptionsXml.LanguageUsed);
+                Assert.Equal(NetOptionsXml.Language.Italian, NetOptionsXml.LanguageUsed);
                 Form1 restarted = OpenWindow();
                 Assert.Equal("Opzioni", MenuItem(restarted, "opzioniToolStripMenuItem").Text);
                 Assert.Equal("Visualizza", Find<Button>(restarted, "buttonVieWForm1").Text);
@@ -128,7 +128,7 @@ namespace NetLoc.Tests
             finally
             {
                 Thread.CurrentThread.CurrentUICulture = before;
-                NetOptionsXml.LanguageUsed = 0;
+                NetOptionsXml.LanguageUsed = NetOptionsXml.Language.English;
             }
         }
 
