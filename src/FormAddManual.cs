@@ -682,10 +682,6 @@ namespace NetLoc
             {
                 textBoxDns12.Focus();
             }
-            else if (e.KeyCode == Keys.OemPeriod && textBoxDns11.Text.Length != 0)
-            {
-                textBoxDns12.Focus();
-            }
             if ((e.KeyCode < Keys.D0 || e.KeyCode > Keys.D9) &&
                     (e.KeyCode < Keys.NumPad0 || e.KeyCode > Keys.NumPad9))
             {
